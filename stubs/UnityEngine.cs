@@ -12,7 +12,7 @@ public record Ray(Point origin, Point direction)
 }
 public struct Plane(Point normal, Point point)
 {
-	public bool Raycast(Ray ray, out float enter) => float.IsFinite(enter = Point.Dot(point - ray.origin, normal) / Point.Dot(ray.direction, normal)) && enter > 0;
+	public bool Raycast(Ray ray, out float enter) { enter = Point.Dot(point - ray.origin, normal) / Point.Dot(ray.direction, normal); return float.IsFinite(enter) && enter > 0; }
 }
 public class Camera
 {
